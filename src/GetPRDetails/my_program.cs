@@ -180,54 +180,54 @@ namespace GetPRDetails
         [RfcMethodAttribute(AbapName = "BAPI_REQUISITION_GETDETAIL")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/BAPI_REQUISITION_GETDETAIL", RequestNamespace="urn:sap-com:document:sap:rfc:functions", RequestElementName="BAPI_REQUISITION_GETDETAIL", ResponseNamespace="urn:sap-com:document:sap:rfc:functions", ResponseElementName="BAPI_REQUISITION_GETDETAIL.Response")]
         public virtual void Bapi_Requisition_Getdetail(
-                    [RfcParameterAttribute(AbapName = "ACCOUNT_ASSIGNMENT", RfcType = RFCTYPE.RFCTYPE_CHAR, Optional = true, Direction = RFCINOUT.RFC_IMPORT, Length = 1, Length2 = 2)] 
+                    [RfcParameterAttribute(AbapName = "ACCOUNT_ASSIGNMENT", RfcType = RFCTYPE.RFCTYPE_CHAR, Optional = true, Direction = RFCINOUT.IN, Length = 1, Length2 = 2)] 
                     [XmlElementAttribute("ACCOUNT_ASSIGNMENT", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
                     String Account_Assignment, 
-                    [RfcParameterAttribute(AbapName = "ITEM_TEXTS", RfcType = RFCTYPE.RFCTYPE_CHAR, Optional = true, Direction = RFCINOUT.RFC_IMPORT, Length = 1, Length2 = 2)] 
+                    [RfcParameterAttribute(AbapName = "ITEM_TEXTS", RfcType = RFCTYPE.RFCTYPE_CHAR, Optional = true, Direction = RFCINOUT.IN, Length = 1, Length2 = 2)] 
                     [XmlElementAttribute("ITEM_TEXTS", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
                     String Item_Texts, 
-                    [RfcParameterAttribute(AbapName = "NUMBER", RfcType = RFCTYPE.RFCTYPE_CHAR, Optional = false, Direction = RFCINOUT.RFC_IMPORT, Length = 10, Length2 = 20)] 
+                    [RfcParameterAttribute(AbapName = "NUMBER", RfcType = RFCTYPE.RFCTYPE_CHAR, Optional = false, Direction = RFCINOUT.IN, Length = 10, Length2 = 20)] 
                     [XmlElementAttribute("NUMBER", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
                     String Number, 
-                    [RfcParameterAttribute(AbapName = "SERVICE_TEXTS", RfcType = RFCTYPE.RFCTYPE_CHAR, Optional = true, Direction = RFCINOUT.RFC_IMPORT, Length = 1, Length2 = 2)] 
+                    [RfcParameterAttribute(AbapName = "SERVICE_TEXTS", RfcType = RFCTYPE.RFCTYPE_CHAR, Optional = true, Direction = RFCINOUT.IN, Length = 1, Length2 = 2)] 
                     [XmlElementAttribute("SERVICE_TEXTS", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
                     String Service_Texts, 
-                    [RfcParameterAttribute(AbapName = "SERVICES", RfcType = RFCTYPE.RFCTYPE_CHAR, Optional = true, Direction = RFCINOUT.RFC_IMPORT, Length = 1, Length2 = 2)] 
+                    [RfcParameterAttribute(AbapName = "SERVICES", RfcType = RFCTYPE.RFCTYPE_CHAR, Optional = true, Direction = RFCINOUT.IN, Length = 1, Length2 = 2)] 
                     [XmlElementAttribute("SERVICES", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
                     String Services, 
-                    [RfcParameterAttribute(AbapName = "REQUISITION_ACCOUNT_ASSIGNMENT", RfcType = RFCTYPE.RFCTYPE_TABLE, Optional = true, Direction = RFCINOUT.RFC_BOTH)] 
+                    [RfcParameterAttribute(AbapName = "REQUISITION_ACCOUNT_ASSIGNMENT", RfcType = RFCTYPE.RFCTYPE_ITAB, Optional = true, Direction = RFCINOUT.INOUT)] 
                     [XmlArrayAttribute("REQUISITION_ACCOUNT_ASSIGNMENT", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
                     [XmlArrayItemAttribute("item", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
                     ref BAPIEBKNTable Requisition_Account_Assignment, 
-                    [RfcParameterAttribute(AbapName = "REQUISITION_CONTRACT_LIMITS", RfcType = RFCTYPE.RFCTYPE_TABLE, Optional = true, Direction = RFCINOUT.RFC_BOTH)] 
+                    [RfcParameterAttribute(AbapName = "REQUISITION_CONTRACT_LIMITS", RfcType = RFCTYPE.RFCTYPE_ITAB, Optional = true, Direction = RFCINOUT.INOUT)] 
                     [XmlArrayAttribute("REQUISITION_CONTRACT_LIMITS", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
                     [XmlArrayItemAttribute("item", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
                     ref BAPIESUCTable Requisition_Contract_Limits, 
-                    [RfcParameterAttribute(AbapName = "REQUISITION_ITEMS", RfcType = RFCTYPE.RFCTYPE_TABLE, Optional = false, Direction = RFCINOUT.RFC_BOTH)] 
+                    [RfcParameterAttribute(AbapName = "REQUISITION_ITEMS", RfcType = RFCTYPE.RFCTYPE_ITAB, Optional = false, Direction = RFCINOUT.INOUT)] 
                     [XmlArrayAttribute("REQUISITION_ITEMS", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
                     [XmlArrayItemAttribute("item", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
                     ref BAPIEBANTable Requisition_Items, 
-                    [RfcParameterAttribute(AbapName = "REQUISITION_LIMITS", RfcType = RFCTYPE.RFCTYPE_TABLE, Optional = true, Direction = RFCINOUT.RFC_BOTH)] 
+                    [RfcParameterAttribute(AbapName = "REQUISITION_LIMITS", RfcType = RFCTYPE.RFCTYPE_ITAB, Optional = true, Direction = RFCINOUT.INOUT)] 
                     [XmlArrayAttribute("REQUISITION_LIMITS", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
                     [XmlArrayItemAttribute("item", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
                     ref BAPIESUHTable Requisition_Limits, 
-                    [RfcParameterAttribute(AbapName = "REQUISITION_SERVICES", RfcType = RFCTYPE.RFCTYPE_TABLE, Optional = true, Direction = RFCINOUT.RFC_BOTH)] 
+                    [RfcParameterAttribute(AbapName = "REQUISITION_SERVICES", RfcType = RFCTYPE.RFCTYPE_ITAB, Optional = true, Direction = RFCINOUT.INOUT)] 
                     [XmlArrayAttribute("REQUISITION_SERVICES", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
                     [XmlArrayItemAttribute("item", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
                     ref BAPIESLLTable Requisition_Services, 
-                    [RfcParameterAttribute(AbapName = "REQUISITION_SERVICES_TEXTS", RfcType = RFCTYPE.RFCTYPE_TABLE, Optional = true, Direction = RFCINOUT.RFC_BOTH)] 
+                    [RfcParameterAttribute(AbapName = "REQUISITION_SERVICES_TEXTS", RfcType = RFCTYPE.RFCTYPE_ITAB, Optional = true, Direction = RFCINOUT.INOUT)] 
                     [XmlArrayAttribute("REQUISITION_SERVICES_TEXTS", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
                     [XmlArrayItemAttribute("item", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
                     ref BAPIESLLTXTable Requisition_Services_Texts, 
-                    [RfcParameterAttribute(AbapName = "REQUISITION_SRV_ACCASS_VALUES", RfcType = RFCTYPE.RFCTYPE_TABLE, Optional = true, Direction = RFCINOUT.RFC_BOTH)] 
+                    [RfcParameterAttribute(AbapName = "REQUISITION_SRV_ACCASS_VALUES", RfcType = RFCTYPE.RFCTYPE_ITAB, Optional = true, Direction = RFCINOUT.INOUT)] 
                     [XmlArrayAttribute("REQUISITION_SRV_ACCASS_VALUES", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
                     [XmlArrayItemAttribute("item", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
                     ref BAPIESKLTable Requisition_Srv_Accass_Values, 
-                    [RfcParameterAttribute(AbapName = "REQUISITION_TEXT", RfcType = RFCTYPE.RFCTYPE_TABLE, Optional = true, Direction = RFCINOUT.RFC_BOTH)] 
+                    [RfcParameterAttribute(AbapName = "REQUISITION_TEXT", RfcType = RFCTYPE.RFCTYPE_ITAB, Optional = true, Direction = RFCINOUT.INOUT)] 
                     [XmlArrayAttribute("REQUISITION_TEXT", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
                     [XmlArrayItemAttribute("item", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
                     ref BAPIEBANTXTable Requisition_Text, 
-                    [RfcParameterAttribute(AbapName = "RETURN", RfcType = RFCTYPE.RFCTYPE_TABLE, Optional = true, Direction = RFCINOUT.RFC_BOTH)] 
+                    [RfcParameterAttribute(AbapName = "RETURN", RfcType = RFCTYPE.RFCTYPE_ITAB, Optional = true, Direction = RFCINOUT.INOUT)] 
                     [XmlArrayAttribute("RETURN", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
                     [XmlArrayItemAttribute("item", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
                     ref BAPIRETURNTable Return)

@@ -4,6 +4,7 @@ using System.Xml.Schema;
 using System.Web.Services;
 using SAP.Connector;
 using System.ComponentModel;
+using GetPRDetails;
 
 namespace GetReleaseInfoPO {
     /// <summary>

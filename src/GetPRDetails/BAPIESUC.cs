@@ -1,0 +1,137 @@
+using System;
+using System.Xml.Serialization;
+using SAP.Connector;
+
+namespace GetPRDetails
+{
+    /// <summary>
+    /// Contract limit of a service package. It ends where its last field ends, at 152, or at 280 in
+    /// the two-byte layout.
+    /// </summary>
+    [Serializable()]
+    [RfcStructure(AbapName = "BAPIESUC", Length = 152, Length2 = 280)]
+    public class BAPIESUC : SAPStructure
+    {
+        private string _Pckg_No;
+        private string _Line_No;
+        private string _Delete_Ind;
+        private string _Con_Number;
+        private string _Con_Item;
+        private decimal _Limit;
+        private string _No_Limit;
+        private decimal _Act_Value;
+        private string _Price_Chg;
+        private string _Short_Text;
+        private string _Ktext1;
+        private string _Sub_Packno;
+        [RfcField(AbapName = "PCKG_NO", RfcType = RFCTYPE.RFCTYPE_NUM, Length = 10, Length2 = 20, Offset = 0, Offset2 = 0)]
+        [XmlElementAttribute("PCKG_NO", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Pckg_No  {
+                get { return _Pckg_No; }
+                set { _Pckg_No = value; }
+                }
+        [RfcField(AbapName = "LINE_NO", RfcType = RFCTYPE.RFCTYPE_NUM, Length = 10, Length2 = 20, Offset = 10, Offset2 = 20)]
+        [XmlElementAttribute("LINE_NO", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Line_No  {
+                get { return _Line_No; }
+                set { _Line_No = value; }
+                }
+        [RfcField(AbapName = "DELETE_IND", RfcType = RFCTYPE.RFCTYPE_CHAR, Length = 1, Length2 = 2, Offset = 20, Offset2 = 40)]
+        [XmlElementAttribute("DELETE_IND", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Delete_Ind  {
+                get { return _Delete_Ind; }
+                set { _Delete_Ind = value; }
+                }
+        [RfcField(AbapName = "CON_NUMBER", RfcType = RFCTYPE.RFCTYPE_CHAR, Length = 10, Length2 = 20, Offset = 21, Offset2 = 42)]
+        [XmlElementAttribute("CON_NUMBER", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Con_Number  {
+                get { return _Con_Number; }
+                set { _Con_Number = value; }
+                }
+        [RfcField(AbapName = "CON_ITEM", RfcType = RFCTYPE.RFCTYPE_NUM, Length = 5, Length2 = 10, Offset = 31, Offset2 = 62)]
+        [XmlElementAttribute("CON_ITEM", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Con_Item  {
+                get { return _Con_Item; }
+                set { _Con_Item = value; }
+                }
+        [RfcField(AbapName = "LIMIT", RfcType = RFCTYPE.RFCTYPE_BCD, Length = 12, Length2 = 12, Decimals = 4, Offset = 36, Offset2 = 72)]
+        [XmlElementAttribute("LIMIT", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal Limit  {
+                get { return _Limit; }
+                set { _Limit = value; }
+                }
+        [RfcField(AbapName = "NO_LIMIT", RfcType = RFCTYPE.RFCTYPE_CHAR, Length = 1, Length2 = 2, Offset = 48, Offset2 = 84)]
+        [XmlElementAttribute("NO_LIMIT", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string No_Limit  {
+                get { return _No_Limit; }
+                set { _No_Limit = value; }
+                }
+        [RfcField(AbapName = "ACT_VALUE", RfcType = RFCTYPE.RFCTYPE_BCD, Length = 12, Length2 = 12, Decimals = 4, Offset = 49, Offset2 = 86)]
+        [XmlElementAttribute("ACT_VALUE", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal Act_Value  {
+                get { return _Act_Value; }
+                set { _Act_Value = value; }
+                }
+        [RfcField(AbapName = "PRICE_CHG", RfcType = RFCTYPE.RFCTYPE_CHAR, Length = 1, Length2 = 2, Offset = 61, Offset2 = 98)]
+        [XmlElementAttribute("PRICE_CHG", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Price_Chg  {
+                get { return _Price_Chg; }
+                set { _Price_Chg = value; }
+                }
+        [RfcField(AbapName = "SHORT_TEXT", RfcType = RFCTYPE.RFCTYPE_CHAR, Length = 40, Length2 = 80, Offset = 62, Offset2 = 100)]
+        [XmlElementAttribute("SHORT_TEXT", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Short_Text  {
+                get { return _Short_Text; }
+                set { _Short_Text = value; }
+                }
+        [RfcField(AbapName = "KTEXT1", RfcType = RFCTYPE.RFCTYPE_CHAR, Length = 40, Length2 = 80, Offset = 102, Offset2 = 180)]
+        [XmlElementAttribute("KTEXT1", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Ktext1  {
+                get { return _Ktext1; }
+                set { _Ktext1 = value; }
+                }
+        [RfcField(AbapName = "SUB_PACKNO", RfcType = RFCTYPE.RFCTYPE_NUM, Length = 10, Length2 = 20, Offset = 142, Offset2 = 260)]
+        [XmlElementAttribute("SUB_PACKNO", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Sub_Packno  {
+                get { return _Sub_Packno; }
+                set { _Sub_Packno = value; }
+                }
+    }
+
+    /// <summary>
+    /// A typed wrapper over the list that SAPTable keeps, so rows cast back to BAPIESUC on read
+    /// and only BAPIESUC values go in.
+    /// </summary>
+    [Serializable()]
+    public class BAPIESUCTable : SAPTable
+    {
+        public override System.Type GetElementType() {
+            return typeof(BAPIESUC);
+        }
+        public override object CreateNewRow() {
+            return new BAPIESUC();
+        }
+        public BAPIESUC this[int index] {
+            get { return (BAPIESUC) List[index]; }
+            set { List[index] = value; }
+        }
+        public int Add(BAPIESUC value) {
+            return List.Add(value);
+        }
+        public void Insert(int index, BAPIESUC value) {
+            List.Insert(index, value);
+        }
+        public int IndexOf(BAPIESUC value) {
+            return List.IndexOf(value);
+        }
+        public bool Contains(BAPIESUC value) {
+            return List.Contains(value);
+        }
+        public void Remove(BAPIESUC value) {
+            List.Remove(value);
+        }
+        public void CopyTo(BAPIESUC[] array, int index) {
+            List.CopyTo(array, index);
+        }
+    }
+}
