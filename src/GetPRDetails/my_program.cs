@@ -251,7 +251,7 @@ namespace GetPRDetails
                         Requisition_Text,
                         Return});
             // The results hold only the nine table parameters, in the order they were passed, so
-            // index 0 is the first table and not the first scalar. Each table is RFC_BOTH, so the
+            // index 0 is the first table and not the first scalar. Each table is INOUT, so the
             // caller's reference is replaced by the table that comes back.
             Requisition_Account_Assignment = (BAPIEBKNTable)results[0];
             Requisition_Contract_Limits = (BAPIESUCTable)results[1];

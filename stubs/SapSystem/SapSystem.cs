@@ -6,6 +6,7 @@ using System.Linq;
 using System.Net;
 using System.Text;
 using System.Threading;
+using System.Xml;
 using System.Xml.Linq;
 
 namespace SapSystem
@@ -58,7 +59,16 @@ namespace SapSystem
                 {
                     return;
                 }
-                Answer(context);
+                try
+                {
+                    Answer(context);
+                }
+                catch (Exception e) when (e is XmlException || e is InvalidOperationException)
+                {
+                    // A request that is no SOAP call, such as a browser's GET, is refused.
+                    context.Response.StatusCode = 400;
+                    context.Response.Close();
+                }
             }
         }
 
